@@ -135,7 +135,7 @@ namespace IphoneMesaj
       
 
 
-        public void mesajAl(Mesaj msg)
+        public void mesajAl(WCFCHAT.Mesaj msg)
         {
             try
             {
@@ -229,7 +229,7 @@ namespace IphoneMesaj
         {
         }
 
-        public IAsyncResult BeginmesajAl(Mesaj msg, AsyncCallback callback, object asyncState)
+        public IAsyncResult BeginmesajAl(WCFCHAT.Mesaj msg, AsyncCallback callback, object asyncState)
         {
             return null;
         }
@@ -335,7 +335,7 @@ namespace IphoneMesaj
         {
             try
             {
-                Mesaj msg = new Mesaj();
+                WCFCHAT.Mesaj msg = new WCFCHAT.Mesaj();
                 msg.Gonderen = localClient;
                 msg.MSJ = Mesaj;
                 msg.Time = DateTime.Now;
