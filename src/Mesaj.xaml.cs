@@ -197,8 +197,7 @@ new UIPropertyMetadata(1)
             th.Bottom = 0;
             // Keeps the newest row in view. For example, with a height of 300 and rows totalling
             // 500, Top becomes -200 and Bottom 200, which lifts the stack by 200 while keeping its
-            // height. If Stack1.Height is unset (NaN), the comparison is false and Top goes back
-            // to 0.
+            // height. When the rows fit, Top goes back to 0.
             if (toplamen > Stack1.Height)
             {
                 th.Top = Stack1.Height - toplamen;
@@ -266,7 +265,7 @@ new UIPropertyMetadata(1)
 
                 if (toplamen > Stack1.Height)
                 {
-                    newleft = this.Height - (toplamen);
+                    newleft = Stack1.Height - (toplamen);
 
                 }
 
@@ -326,9 +325,10 @@ new UIPropertyMetadata(1)
             Zaman = new Stopwatch();
             Zaman.Start();
 
-            // The viewport width that toplamboy is compared against. It can only be read here,
-            // once layout has produced ActualWidth.
+            // The viewport width and height that toplamboy and toplamen are compared against. They
+            // can only be read here, once layout has produced ActualWidth and ActualHeight.
             Stack1.Width = AnaGrid.ActualWidth;
+            Stack1.Height = AnaGrid.ActualHeight;
 
 
             double btm, tp, right;
