@@ -34,6 +34,7 @@ namespace Tests
             ayar.Bindings.NetTcpBinding.Bindings[endpoint.BindingConfiguration].ApplyConfiguration(binding);
             // The host replaced as ChatClass does, keeping the configuration's port and path.
             adres = new Uri("net.tcp://127.0.0.1:" + endpoint.Address.Port + endpoint.Address.AbsolutePath);
+            File.Delete(dosya);
             sunucu = ChatServer.ChatServer.Baslat(binding, adres);
         }
 
