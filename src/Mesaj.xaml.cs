@@ -161,10 +161,11 @@ new UIPropertyMetadata(1)
             double.PositiveInfinity));
             currentcontent.Arrange(new Rect(currentcontent.DesiredSize));
 
-            // items.Count already includes the new message here. SiraAdedi must not be 0, because
-            // the modulo would throw DivideByZeroException. With the default of 1, every message
-            // gets its own row grid.
-            if ((items.Count) % SiraAdedi == 0)
+            // items.Count already includes the new message, so items.Count - 1 is its index. Every
+            // SiraAdedi-th message, starting with the first, opens a new row grid. SiraAdedi must not
+            // be 0, because the modulo would throw DivideByZeroException. With the default of 1,
+            // every message gets its own row grid.
+            if ((items.Count - 1) % SiraAdedi == 0)
             {
                 currentgrid = new Grid();
                 currentgrid.Width = currentcontent.ActualWidth;
@@ -179,7 +180,7 @@ new UIPropertyMetadata(1)
             }
             else
             {
-                currentgrid = (Grid)Stack1.Children[(items.Count) / SiraAdedi];
+                currentgrid = (Grid)Stack1.Children[(items.Count - 1) / SiraAdedi];
             }
             currentcontent.Margin = new Thickness(1);
             // The zero-based index of this message in items.
