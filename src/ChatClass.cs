@@ -75,6 +75,8 @@ namespace IphoneMesaj
                     }
                     catch (Exception err)
                     {
+                        // A proxy that failed to open is dropped, so the next Connect builds a new one.
+                        if (proxy != null) { proxy.Abort(); proxy = null; }
                         ((BackgroundWorker)(sender)).ReportProgress(-1); return;
                     }
                 }
