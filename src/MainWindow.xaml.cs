@@ -31,13 +31,11 @@ namespace IphoneMesaj
                 
             }
             
-            InitializeComponent();
             
-            
-            string[] cmambe = Environment.GetCommandLineArgs();
+            string[] args = Environment.GetCommandLineArgs();
             // Index 0 is the program path, so name, ID, company and server at indexes 1 to 4 need
             // at least five entries; otherwise the user is prompted.
-            if (cmambe.Length < 5)
+            if (args.Length < 5)
             {
                 try
                 {            
@@ -53,7 +51,7 @@ namespace IphoneMesaj
                         ip = "192.168.2.200";
                     else
                         ip = "203.0.113.10";
-                    Chatci.AnaEkran = (IphoneMesaj.MainWindow)this;
+                    Chatci.AnaEkran = this;
                     
                 }
                 catch (Exception ex)
@@ -67,12 +65,12 @@ namespace IphoneMesaj
                 {
                     Chatci = new ChatClass();
                     Chatci.localClient = new IphoneMesaj.WCFCHAT.Client();
-                    Chatci.localClient.Ad = cmambe[1];
+                    Chatci.localClient.Ad = args[1];
                     // A non-numeric ID throws here; the message is shown and ip stays unset.
-                    Chatci.localClient.PusulaID = Convert.ToInt64(cmambe[2]);
-                    Chatci.localClient.SirketAd = cmambe[3];
-                    ip = cmambe[4];
-                    Chatci.AnaEkran = (IphoneMesaj.MainWindow)this;
+                    Chatci.localClient.PusulaID = Convert.ToInt64(args[2]);
+                    Chatci.localClient.SirketAd = args[3];
+                    ip = args[4];
+                    Chatci.AnaEkran = this;
                 }
                 catch (Exception ex)
                 {
@@ -95,16 +93,15 @@ namespace IphoneMesaj
             }
         }
         /// <summary>
-        /// Returns true only if a TCP connection to srv:portt completes within 500 ms, and false if
+        /// Returns true only if a TCP connection to srv:port completes within 500 ms, and false if
         /// BeginConnect throws.
         /// </summary>
-        public bool DNetCheck(string srv, int portt = 1433)
+        public bool DNetCheck(string srv, int port = 1433)
         {
             System.Net.Sockets.TcpClient tcp = new System.Net.Sockets.TcpClient();
-            IAsyncResult asyn;
             try
             {
-                asyn = tcp.BeginConnect(srv, portt, null, null);
+                tcp.BeginConnect(srv, port, null, null);
             }
             catch (Exception)
             {
