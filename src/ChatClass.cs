@@ -73,7 +73,7 @@ namespace IphoneMesaj
                         // before the server answers; proxy_baglanCompleted can turn it off again.
                         proxy.baglanAsync(localClient);
                     }
-                    catch (Exception err)
+                    catch (Exception)
                     {
                         // A proxy that failed to open is dropped, so the next Connect builds a new one.
                         if (proxy != null) { proxy.Abort(); proxy = null; }
@@ -81,7 +81,7 @@ namespace IphoneMesaj
                     }
                 }
             }
-            catch (Exception err)
+            catch (Exception)
             {
                 ((BackgroundWorker)(sender)).ReportProgress(-1);
                 bagli = false;
@@ -110,7 +110,7 @@ namespace IphoneMesaj
                         (Color)ColorConverter.ConvertFromString("#FF8EEB9A"), HorizontalAlignment.Left,false);
                 });
             }
-            catch (Exception er)
+            catch (Exception)
             {
             }
 
@@ -127,7 +127,7 @@ namespace IphoneMesaj
                 });
 
             }
-            catch (Exception err)
+            catch (Exception)
             {
               
             }
@@ -155,7 +155,7 @@ namespace IphoneMesaj
                             , HorizontalAlignment.Left, false);
                 });
             }
-            catch (Exception err)
+            catch (Exception)
             {
             }
         }
@@ -304,7 +304,7 @@ namespace IphoneMesaj
                 // The disconnect call goes out only while connected; any failure is ignored.
                 if (AnaEkran.Chatci.bagli) proxy.BaglantiyiKes(localClient);
             }
-            catch (Exception err) { }
+            catch (Exception) { }
         }
 
 
@@ -327,7 +327,7 @@ namespace IphoneMesaj
                     else AnaEkran.textBox1.Text = "Servera Erişim Sağlanamadi...";                    
                 });
             }
-            catch (Exception err)
+            catch (Exception)
             {
 
             }
@@ -349,7 +349,7 @@ namespace IphoneMesaj
                 AnaEkran.mesaj1.additem(Mesaj, (Color)ColorConverter.ConvertFromString("#FFE8E8E8")
                     , HorizontalAlignment.Right, true);
             }
-            catch (Exception err) { return false; }
+            catch (Exception) { return false; }
             return true;
         }
 
