@@ -92,7 +92,7 @@ new UIPropertyMetadata(1)
         double toplamboy;
         double toplamen;
         public Color renk = Color.FromArgb(255, 180, 180, 180);
-        Storyboard SolEfek, Sagefek;
+        Storyboard SolEfek, SagEfek;
         Storyboard YukariEfek, AsagiEfek;
         public Storyboard KaydirStory;
         Point mousep;
@@ -115,7 +115,7 @@ new UIPropertyMetadata(1)
             items.Add(new eleman( mesaj ));
             currentcontent.SecGrid = renk;
             currentcontent.tarih.Content = DateTime.Now.ToString();
-            currentcontent.mesajmetin = mesaj.ToString();
+            currentcontent.mesajmetin = mesaj;
 
 
             // The bubble is measured and arranged by hand so that ActualWidth and ActualHeight are
@@ -193,8 +193,7 @@ new UIPropertyMetadata(1)
             // the new margin below is assigned. AsagiEfek is only created in UserControl_Loaded,
             // so additem needs the control to be loaded first.
             AsagiEfek.Stop();
-            Thickness th = new Thickness();
-            th = Stack1.Margin;
+            Thickness th = Stack1.Margin;
             th.Bottom = 0;
             // Keeps the newest row in view. For example, with a height of 300 and rows totalling
             // 500, Top becomes -200 and Bottom 200, which lifts the stack by 200 while keeping its
@@ -257,7 +256,7 @@ new UIPropertyMetadata(1)
                     SolEfek.Begin();
 
                 if (Stack1.Margin.Left - newleft < 0)
-                    Sagefek.Begin();
+                    SagEfek.Begin();
 
             }
             else
@@ -291,7 +290,7 @@ new UIPropertyMetadata(1)
             if (!basili)
                 return;
 
-            Thickness th = new Thickness();
+            Thickness th;
 
             if (Stack1.Orientation == Orientation.Horizontal)
             {
@@ -357,7 +356,7 @@ new UIPropertyMetadata(1)
             t.KeyFrames.Add(Ease);
             SolEfek.Children.Add(t);
 
-            Sagefek = new Storyboard();
+            SagEfek = new Storyboard();
 
             t = new ThicknessAnimationUsingKeyFrames();
             r1 = new EasingThicknessKeyFrame();
@@ -374,7 +373,7 @@ new UIPropertyMetadata(1)
 
             r1.EasingFunction = be1;
             t.KeyFrames.Add(r1);
-            Sagefek.Children.Add(t);
+            SagEfek.Children.Add(t);
 
             AsagiEfek = new Storyboard();
 
@@ -421,9 +420,9 @@ new UIPropertyMetadata(1)
 
             t.KeyFrames.Add(r2);
             KaydirStory.Children.Add(t);
-            #endregion het
+            #endregion
 
-            Sagefek.Completed += new EventHandler(Sagefek_Completed);
+            SagEfek.Completed += new EventHandler(SagEfek_Completed);
             SolEfek.Completed += new EventHandler(SolEfek_Completed);
             AsagiEfek.Completed += new EventHandler(AsagiEfek_Completed);
             YukariEfek.Completed += new EventHandler(YukariEfek_Completed);
@@ -437,8 +436,7 @@ new UIPropertyMetadata(1)
         private void YukariEfek_Completed(object sender, EventArgs e)
         {
             YukariEfek.Stop();
-            Thickness th = new Thickness();
-            th = Stack1.Margin;
+            Thickness th = Stack1.Margin;
             th.Top = 0;
             th.Bottom = 0;
             Stack1.Margin = th;
@@ -448,8 +446,7 @@ new UIPropertyMetadata(1)
         {
             AsagiEfek.Stop();
             double newtop = 0;
-            Thickness th = new Thickness();
-            th = Stack1.Margin;
+            Thickness th = Stack1.Margin;
             th.Bottom = 0;
             if (toplamen > Stack1.Height)
             {
@@ -500,11 +497,10 @@ new UIPropertyMetadata(1)
         /// <summary>
         /// Clamps Left to the final in-range value, in the same way as the release handler.
         /// </summary>
-        private void Sagefek_Completed(object sender, EventArgs e)
+        private void SagEfek_Completed(object sender, EventArgs e)
         {
-            Sagefek.Stop();
-            Thickness th = new Thickness();
-            th = Stack1.Margin;
+            SagEfek.Stop();
+            Thickness th = Stack1.Margin;
             th.Right = 0;
             if (toplamboy > Stack1.Width)
                 th.Left = Stack1.Width - toplamboy;
@@ -575,7 +571,7 @@ new UIPropertyMetadata(1)
             // This builds a type-ahead buffer. A key pressed within 450 ms of the previous one is
             // appended, and a longer pause starts a new buffer. Right, Left and Return are never
             // added.
-            if (Zaman.Elapsed == new TimeSpan(0) || Zaman.Elapsed > new TimeSpan(0, 0, 0, 0, 450))
+            if (Zaman.Elapsed == TimeSpan.Zero || Zaman.Elapsed > new TimeSpan(0, 0, 0, 0, 450))
                 BasiliHarfler = "";
 
             Zaman.Restart();
@@ -624,24 +620,24 @@ new UIPropertyMetadata(1)
     /// Holds one message. deger gets the text, and additem never sets isim.
     /// </summary>
     public class eleman {
-        string p;
-        string q;
+        string isimField;
+        string degerField;
         public string isim {
             get {
-                return p;
+                return isimField;
             }
 
             set {
-                p = value;
+                isimField = value;
             }
         }
         public string deger {
             get {
-                return q;
+                return degerField;
             }
 
             set {
-                q = value;
+                degerField = value;
             }
         }
 
