@@ -17,7 +17,7 @@ namespace IphoneMesaj
         /// <summary>
         /// The fill of the bubble and its tails.
         /// </summary>
-        public Color SecGrid
+        public Color Renk
         {
             get { return ((SolidColorBrush)Path.Fill).Color; }
             set { Path.Fill = Path_0.Fill = Path_1.Fill = new SolidColorBrush(value); }

@@ -113,7 +113,7 @@ new UIPropertyMetadata(1)
 
             AltMesaj currentcontent = new AltMesaj();
             items.Add(new eleman( mesaj ));
-            currentcontent.SecGrid = renk;
+            currentcontent.Renk = renk;
             currentcontent.tarih.Content = DateTime.Now.ToString();
             currentcontent.mesajmetin = mesaj;
 
@@ -152,8 +152,8 @@ new UIPropertyMetadata(1)
             currentcontent.grid.Arrange(new Rect(currentcontent.grid.DesiredSize));
 
 
-            currentcontent.userconter.Height = currentcontent.grid.ActualHeight;
-            currentcontent.userconter.Width = currentcontent.grid.ActualWidth;
+            currentcontent.UserControl.Height = currentcontent.grid.ActualHeight;
+            currentcontent.UserControl.Width = currentcontent.grid.ActualWidth;
 
 
 
